@@ -223,16 +223,13 @@ namespace gameSelvabex
             }
         }
 
-        /// <summary>
-        /// Deleting the file leaves an already loaded saveGame in place, so Play still passes it
-        /// until the app restarts.
-        /// </summary>
         private void button1_Click_2(object sender, EventArgs e)
         {
             if (File.Exists("save.txt"))
             {
                 File.Delete("save.txt");
             }
+            saveGame = string.Empty;
         }
     }
 }

@@ -933,12 +933,10 @@ namespace gameSelvabex
 
         private void fightPicBox_Click(object sender, EventArgs e)
         {
-            // The label is filled before zalozeniEnemy increments cisloKola, so the first fight
-            // shows 0.
-            cisloKolaLabel.Text = Convert.ToString(cisloKola);
             pocetPohybu = 0;
             this.BackgroundImage = Properties.Resources.fightMenu;
             enemy = zalozeniEnemy(postava);
+            cisloKolaLabel.Text = Convert.ToString(cisloKola);
             // Maximum is set before Value on each bar, because Value may not exceed the current
             // Maximum. The player starts every fight with full Hp and Mana.
             postavaHP.Maximum = Convert.ToInt32(postava.Hp);
@@ -984,6 +982,7 @@ namespace gameSelvabex
             }
             lightAttackButton.Visible = true;
             hardAttackButton.Visible = true;
+            hardAttackButton.Enabled = true;
             blockButton.Visible = true;
         }
 
