@@ -110,8 +110,10 @@ namespace gameSelvabex.Tests
         }
 
         /// <summary>
-        /// The AI's move is random; it is read back from the enemy's mana (light +10, hard -25,
-        /// block +20) and every move is checked against the rules for the move the AI made.
+        /// The AI's move comes from a Random that ai() makes itself, so nothing can fix it. It is
+        /// read back from the enemy's mana (light +10, hard -25, block +20), every move is checked
+        /// against the rules for the pair of moves made, and the moves repeat until all nine pairs
+        /// have been checked.
         /// </summary>
         [Fact]
         public void MovesChangeTheBarsByTheRules()
@@ -123,8 +125,12 @@ namespace gameSelvabex.Tests
             enemy.Defence = 2;
             // Player (strength 4, defence 4): light 4/2 = 2, hard 8/2 = 4. Enemy: light 6/(4/2) = 3, hard 12/4 = 3.
             var aiMoves = new Dictionary<int, int> { { 60, 0 }, { 25, 1 }, { 70, 2 } };
-            foreach (var move in new[] { ("lightAttackButton", 2, 50), ("hardAttackButton", 4, 20), ("blockButton", 0, 50) })
+            var moves = new[] { ("lightAttackButton", 2, 50), ("hardAttackButton", 4, 20), ("blockButton", 0, 50) };
+            var checkedPairs = new HashSet<(string, int)>();
+            for (int i = 0; i < 600 && checkedPairs.Count < 9; i++)
             {
+                var move = moves[i % 3];
+                SetField(game, "pocetPohybu", 0);
                 Bar(game, "enemyHP").Maximum = 20;
                 Bar(game, "enemyHP").Value = 20;
                 Bar(game, "enemyMana").Maximum = 100;
@@ -133,6 +139,7 @@ namespace gameSelvabex.Tests
                 Bar(game, "postavaMana").Value = 45;
                 Raise(game, move.Item1);
                 int ai = aiMoves[Bar(game, "enemyMana").Value];
+                checkedPairs.Add((move.Item1, ai));
                 int enemyLoses = ai == 2 && move.Item1 == "lightAttackButton" ? 0 : move.Item2;
                 int playerLoses = ai == 2 || (ai == 0 && move.Item1 == "blockButton") ? 0 : 3;
                 Assert.Equal(20 - enemyLoses, Bar(game, "enemyHP").Value);
@@ -140,6 +147,7 @@ namespace gameSelvabex.Tests
                 Assert.Equal(move.Item3, Bar(game, "postavaMana").Value);
                 Assert.Equal(move.Item3 >= 25, Field<Control>(game, "hardAttackButton").Visible);
             }
+            Assert.Equal(9, checkedPairs.Count);
         }
 
         [Fact]
