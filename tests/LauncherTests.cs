@@ -96,8 +96,9 @@ namespace gameSelvabex.Tests
             Answer(() => Raise(launcher, "windowed"));
             Field<TextBox>(launcher, "resX").Text = "640";
             Field<TextBox>(launcher, "resY").Text = "360";
-            var unscaled = new Form2(false, true, 1280, 720, "");
-            System.Drawing.Size devPanel = Field<Panel>(unscaled, "devPanel").Size;
+            System.Drawing.Size devPanel;
+            using (var unscaled = new Form2(false, true, 1280, 720, ""))
+                devPanel = Field<Panel>(unscaled, "devPanel").Size;
             Raise(launcher, "playButton");
             Form2 game = Application.OpenForms.OfType<Form2>().Single();
             Assert.True(Field<Panel>(game, "devPanel").Visible);
