@@ -252,8 +252,7 @@ namespace gameSelvabex.Tests
             Raise(game, "saveButton");
             Assert.Equal("cerny|5|4|50|15|100|360|300|300", File.ReadAllText("save.txt").TrimEnd());
 
-            var launcher = new Form1();
-            launcher.Show();
+            Form1 launcher = Launcher();
             Answer(() => Raise(launcher, "loadGame"));
             Raise(launcher, "playButton");
             Form2 loaded = Application.OpenForms.OfType<Form2>().Last();
@@ -303,8 +302,7 @@ namespace gameSelvabex.Tests
         [Fact]
         public void HoverSwapsTheButtonImageAndBack()
         {
-            var launcher = new Form1();
-            launcher.Show();
+            Form1 launcher = Launcher();
             Form2 game = Village();
             foreach (var (form, button) in new (Form, string)[] { (launcher, "playButton"), (launcher, "optionsButton"), (launcher, "creditsButton"), (launcher, "quitButton"),
                 (game, "quitButton"), (game, "saveButton"), (game, "shopPicbox"), (game, "fightPicBox") })

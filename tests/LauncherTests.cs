@@ -10,13 +10,6 @@ namespace gameSelvabex.Tests
         static readonly string ScreenWidth = Screen.PrimaryScreen.Bounds.Width.ToString();
         static readonly string ScreenHeight = Screen.PrimaryScreen.Bounds.Height.ToString();
 
-        static Form1 Launcher()
-        {
-            var launcher = new Form1();
-            launcher.Show();
-            return launcher;
-        }
-
         [Fact]
         public void LoadFillsTheResolutionWithTheScreenSize()
         {

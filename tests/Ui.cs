@@ -68,6 +68,13 @@ namespace gameSelvabex.Tests
                 typeof(Timer).GetMethod("OnTick", Any).Invoke(timer, new object[] { EventArgs.Empty });
         }
 
+        protected static Form1 Launcher()
+        {
+            var launcher = new Form1();
+            launcher.Show();
+            return launcher;
+        }
+
         protected static Form2 Game(string save = "")
         {
             var game = new Form2(false, true, 1280, 720, save);
