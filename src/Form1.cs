@@ -125,10 +125,13 @@ namespace gameSelvabex
         {
             bool devMode = developerMode.Checked;
             bool fullscreenToogle = fullscreen.Checked;
-            // Convert.ToInt32 throws FormatException on text that is not a whole number, such as
-            // "1920px". The boxes can only be edited when windowed is chosen.
-            int resolutionX = Convert.ToInt32(resX.Text);
-            int resolutionY = Convert.ToInt32(resY.Text);
+            // Text that is not a whole number, such as "1920px", gets a warning instead of a game.
+            // The boxes can only be edited when windowed is chosen.
+            if (!int.TryParse(resX.Text, out int resolutionX) || !int.TryParse(resY.Text, out int resolutionY))
+            {
+                MessageBox.Show("Rozliseni musi byt cele cislo!", "Upozorneni");
+                return;
+            }
             Form2 hraAXf = new Form2(devMode, fullscreenToogle, resolutionX, resolutionY, saveGame);
             hraAXf.Show();
         }

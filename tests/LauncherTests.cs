@@ -87,6 +87,9 @@ namespace gameSelvabex.Tests
             Form1 launcher = Launcher();
             Field<CheckBox>(launcher, "developerMode").Checked = true;
             Answer(() => Raise(launcher, "windowed"));
+            Field<TextBox>(launcher, "resX").Text = "";
+            Assert.Equal("Rozliseni musi byt cele cislo!", Answer(() => Raise(launcher, "playButton")));
+            Assert.Empty(Application.OpenForms.OfType<Form2>());
             Field<TextBox>(launcher, "resX").Text = "640";
             Field<TextBox>(launcher, "resY").Text = "360";
             System.Drawing.Size devPanel;
