@@ -33,7 +33,7 @@ namespace gameSelvabex
         //LIST NA BARVY PRO ENEMY
         private List<Bitmap> aiPics = new List<Bitmap>();
         /// <summary>
-        /// Moves in the current fight. A draw follows once it passes 25.
+        /// Moves in the current fight. A draw follows once it passes 25 with both sides standing.
         /// </summary>
         private int pocetPohybu = 0;
 
@@ -396,9 +396,9 @@ namespace gameSelvabex
                 postavaHP.Value = pHp;
             }
             
-            // Once the move counter passes 25, the fight ends as a draw with no coins. pocetPohybu
-            // is reset at the start of every fight.
-            if (pocetPohybu > 25)
+            // Once the move counter passes 25, a fight that no side has won yet ends as a draw with
+            // no coins. pocetPohybu is reset at the start of every fight.
+            if (pocetPohybu > 25 && pHp > 0 && eHp > 0)
             {
                 fightPanel.Visible = false;
                 MessageBox.Show("Remiza, nikdo nevyhral, nikdo neprohral");

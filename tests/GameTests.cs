@@ -181,19 +181,24 @@ namespace gameSelvabex.Tests
         }
 
         [Fact]
-        public void MoreThanTwentyFiveMovesIsADraw()
+        public void MoreThanTwentyFiveMovesIsADrawUnlessTheLastMoveWins()
         {
             Form2 game = Village();
-            Fight(game);
-            for (int i = 0; i < 25; i++)
+            foreach (bool win in new[] { false, true })
             {
-                Bar(game, "postavaHP").Value = 15;
-                Assert.Null(Answer(() => Raise(game, "blockButton")));
+                Fight(game);
+                for (int i = 0; i < 25; i++)
+                {
+                    Bar(game, "postavaHP").Value = 15;
+                    Assert.Null(Answer(() => Raise(game, "blockButton")));
+                }
+                if (win)
+                    Bar(game, "enemyHP").Value = 0;
+                Assert.Equal(win ? "Vyhral si! Dostal si 60 coinu! :)" : "Remiza, nikdo nevyhral, nikdo neprohral", Answer(() => Raise(game, "blockButton")));
+                Assert.Equal(win ? 160 : 100, Field<int>(game, "penize"));
+                Assert.True(Hidden(game, "fightPanel"));
+                Assert.True(Visible(game, "fightPicBox"));
             }
-            Assert.Equal("Remiza, nikdo nevyhral, nikdo neprohral", Answer(() => Raise(game, "blockButton")));
-            Assert.Equal(100, Field<int>(game, "penize"));
-            Assert.True(Hidden(game, "fightPanel"));
-            Assert.True(Visible(game, "fightPicBox"));
         }
 
         [Fact]

@@ -37,21 +37,22 @@ namespace gameSelvabex.Tests
             typeof(Control).GetMethod(handler, Any).Invoke(Field<Control>(form, control), new object[] { e ?? EventArgs.Empty });
 
         /// <summary>
-        /// Runs the action and answers the message box it opens; returns the box's text, or null
-        /// when none opened.
+        /// Runs the action and answers each message box it opens; returns their texts, one a line,
+        /// or null when none opened.
         /// </summary>
         protected static string Answer(Action action, DialogResult answer = DialogResult.OK)
         {
             string text = null;
+            Form answered = null;
             using (var timer = new Timer { Interval = 20 })
             {
                 timer.Tick += (s, e) =>
                 {
-                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f != answered);
                     if (box == null)
                         return;
-                    timer.Stop();
-                    text = Field<string>(box, "msgbox_text");
+                    answered = box;
+                    text = (text == null ? "" : text + "\n") + Field<string>(box, "msgbox_text");
                     box.DialogResult = answer;
                 };
                 timer.Start();
