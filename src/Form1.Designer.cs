@@ -110,7 +110,7 @@ namespace gameSelvabex
             // creditsButton
             // 
             this.creditsButton.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.creditsButton.Image = global::gameSelvabex.Properties.Resources.creditsButtonHover;
+            this.creditsButton.Image = global::gameSelvabex.Properties.Resources.creditsButtonUnHover;
             this.creditsButton.Location = new System.Drawing.Point(65, 233);
             this.creditsButton.Margin = new System.Windows.Forms.Padding(4);
             this.creditsButton.Name = "creditsButton";

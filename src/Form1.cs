@@ -158,12 +158,12 @@ namespace gameSelvabex
 
         private void creditsButton_MouseHover(object sender, EventArgs e)
         {
-            creditsButton.Image = Resources.creditsButtonUnHover;
+            creditsButton.Image = Resources.creditsButtonHover;
         }
 
         private void creditsButton_MouseLeave(object sender, EventArgs e)
         {
-            creditsButton.Image = Resources.creditsButtonHover;
+            creditsButton.Image = Resources.creditsButtonUnHover;
         }
 
         private void creditsButton_Click(object sender, EventArgs e)

@@ -389,7 +389,7 @@ namespace gameSelvabex
             this.fightPicBox.TabIndex = 20;
             this.fightPicBox.TabStop = false;
             this.fightPicBox.Tag = "";
-            this.toolTip1.SetToolTip(this.fightPicBox, "Shopkeeper\r\nZde můžeš utratit svoje vydřené zlaťáky!");
+            this.toolTip1.SetToolTip(this.fightPicBox, "Souboj\r\nZde můžeš bojovat o svoje zlaťáky!");
             this.fightPicBox.Visible = false;
             this.fightPicBox.Click += new System.EventHandler(this.fightPicBox_Click);
             this.fightPicBox.MouseEnter += new System.EventHandler(this.fightPicBox_MouseEnter);
