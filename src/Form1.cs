@@ -132,8 +132,8 @@ namespace gameSelvabex
                 MessageBox.Show("Rozliseni musi byt cele cislo!", "Upozorneni");
                 return;
             }
-            Form2 hraAXf = new Form2(devMode, fullscreenToogle, resolutionX, resolutionY, saveGame);
-            hraAXf.Show();
+            Form2 hra = new Form2(devMode, fullscreenToogle, resolutionX, resolutionY, saveGame);
+            hra.Show();
         }
 
         private void playButton_MouseHover(object sender, EventArgs e)
