@@ -428,24 +428,23 @@ namespace gameSelvabex
         //AUTORESIZE
         public void autores()
         {
-        // vyskaFormu holds the width and sirkaFormu the height, and the ratios below use them in
-        // that order. Windowed mode replaces the screen size with pubResX/pubResY. Only sizes are
-        // scaled, against 1280x720, so 1920x1080 gives 1.5 on both axes.
-        int vyskaFormu =Screen.PrimaryScreen.Bounds.Width;
-            int sirkaFormu = Screen.PrimaryScreen.Bounds.Height;
+        // Windowed mode replaces the screen size with pubResX/pubResY. Only sizes are scaled,
+        // against 1280x720, so 1920x1080 gives 1.5 on both axes.
+        int sirkaFormu =Screen.PrimaryScreen.Bounds.Width;
+            int vyskaFormu = Screen.PrimaryScreen.Bounds.Height;
             if (pubFullscreenBool == false)
             {
                 this.WindowState = FormWindowState.Normal;
                this.FormBorderStyle = FormBorderStyle.SizableToolWindow;
-                vyskaFormu = pubResX;
-                sirkaFormu = pubResY;
+                sirkaFormu = pubResX;
+                vyskaFormu = pubResY;
             }
         
             float refVelFormuSirka = 1280;
             float refVelFormuVyska = 720;
 
-            float ratio_width = vyskaFormu / refVelFormuSirka;
-            float ratio_height = sirkaFormu / refVelFormuVyska;
+            float ratio_width = sirkaFormu / refVelFormuSirka;
+            float ratio_height = vyskaFormu / refVelFormuVyska;
 
             foreach (Control c in this.Controls)
             {
