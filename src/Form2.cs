@@ -724,8 +724,7 @@ namespace gameSelvabex
 
         private void quitButton_Click(object sender, EventArgs e)
         {
-            DialogResult result1 = DialogResult.OK;
-            if (result1 == MessageBox.Show("Chcete doopravdy odejit ze hry?", "Quit menu", MessageBoxButtons.OKCancel))
+            if (MessageBox.Show("Chcete doopravdy odejit ze hry?", "Quit menu", MessageBoxButtons.OKCancel) == DialogResult.OK)
             {
                 Application.Exit();
             }
