@@ -134,7 +134,7 @@ namespace gameSelvabex
             this.quitButton.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.quitButton.TabIndex = 7;
             this.quitButton.TabStop = false;
-            this.quitButton.Click += new System.EventHandler(this.pictureBox1_Click);
+            this.quitButton.Click += new System.EventHandler(this.quitButton_Click);
             this.quitButton.MouseEnter += new System.EventHandler(this.quitButton_MouseHover);
             this.quitButton.MouseLeave += new System.EventHandler(this.quitButton_MouseLeave);
             this.quitButton.MouseHover += new System.EventHandler(this.quitButton_MouseHover);

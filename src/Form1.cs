@@ -97,10 +97,7 @@ namespace gameSelvabex
         {
         }
 
-        /// <summary>
-        /// The designer wires this to quitButton's Click, not to pictureBox1.
-        /// </summary>
-        private void pictureBox1_Click(object sender, EventArgs e)
+        private void quitButton_Click(object sender, EventArgs e)
         {
             Application.Exit();
         }

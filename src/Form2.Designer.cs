@@ -493,7 +493,7 @@ namespace gameSelvabex
             this.backButton.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.backButton.TabIndex = 21;
             this.backButton.TabStop = false;
-            this.backButton.Click += new System.EventHandler(this.pictureBox1_Click_1);
+            this.backButton.Click += new System.EventHandler(this.backButton_Click);
             // 
             // buyDefence
             // 
@@ -670,7 +670,7 @@ namespace gameSelvabex
             this.postavaPicBox.TabIndex = 0;
             this.postavaPicBox.TabStop = false;
             this.postavaPicBox.Tag = "bily";
-            this.postavaPicBox.Click += new System.EventHandler(this.pictureBox1_Click);
+            this.postavaPicBox.Click += new System.EventHandler(this.postavaPicBox_Click);
             // 
             // nextPicBox
             // 
@@ -684,7 +684,7 @@ namespace gameSelvabex
             this.nextPicBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.nextPicBox.TabIndex = 4;
             this.nextPicBox.TabStop = false;
-            this.nextPicBox.Click += new System.EventHandler(this.pictureBox2_Click);
+            this.nextPicBox.Click += new System.EventHandler(this.nextPicBox_Click);
             // 
             // Form2
             // 

@@ -522,7 +522,7 @@ namespace gameSelvabex
             this.BackColor = Color.FromArgb(barva, barva, barva);
         }
         //DALŠÍ BUTTON
-        private void pictureBox1_Click(object sender, EventArgs e)
+        private void postavaPicBox_Click(object sender, EventArgs e)
         {
         }
         /// <summary>
@@ -530,7 +530,7 @@ namespace gameSelvabex
         /// character. The stats are the bar level plus one, so 1..7, and Hp starts at 15 and Mana
         /// at 50.
         /// </summary>
-        private void pictureBox2_Click(object sender, EventArgs e)
+        private void nextPicBox_Click(object sender, EventArgs e)
         {
             if (trackBarSila.Visible == false)
             {
@@ -852,7 +852,7 @@ namespace gameSelvabex
             }
         }
 
-        private void pictureBox1_Click_1(object sender, EventArgs e)
+        private void backButton_Click(object sender, EventArgs e)
         {
             exitShop();
 
