@@ -47,8 +47,8 @@ namespace gameSelvabex
             this.resLabel = new System.Windows.Forms.Label();
             this.resY = new System.Windows.Forms.TextBox();
             this.resX = new System.Windows.Forms.TextBox();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.axesAndShoesPicbox = new System.Windows.Forms.PictureBox();
+            this.removeSave = new System.Windows.Forms.Button();
             this.mainMenuControls.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.playButton)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.optionsButton)).BeginInit();
@@ -56,7 +56,7 @@ namespace gameSelvabex
             ((System.ComponentModel.ISupportInitialize)(this.quitButton)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.calroVioEntpicbox)).BeginInit();
             this.optionsPanel.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.axesAndShoesPicbox)).BeginInit();
             this.SuspendLayout();
             // 
             // mainMenuControls
@@ -158,7 +158,7 @@ namespace gameSelvabex
             // optionsPanel
             // 
             this.optionsPanel.BackColor = System.Drawing.Color.LightGray;
-            this.optionsPanel.Controls.Add(this.button1);
+            this.optionsPanel.Controls.Add(this.removeSave);
             this.optionsPanel.Controls.Add(this.loadGame);
             this.optionsPanel.Controls.Add(this.developerMode);
             this.optionsPanel.Controls.Add(this.autoRes);
@@ -270,25 +270,25 @@ namespace gameSelvabex
             this.resX.Size = new System.Drawing.Size(49, 22);
             this.resX.TabIndex = 0;
             // 
-            // pictureBox1
+            // axesAndShoesPicbox
             // 
-            this.pictureBox1.Image = global::gameSelvabex.Properties.Resources.axesAndShoesMako;
-            this.pictureBox1.Location = new System.Drawing.Point(333, 15);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(569, 106);
-            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.pictureBox1.TabIndex = 8;
-            this.pictureBox1.TabStop = false;
+            this.axesAndShoesPicbox.Image = global::gameSelvabex.Properties.Resources.axesAndShoesMako;
+            this.axesAndShoesPicbox.Location = new System.Drawing.Point(333, 15);
+            this.axesAndShoesPicbox.Name = "axesAndShoesPicbox";
+            this.axesAndShoesPicbox.Size = new System.Drawing.Size(569, 106);
+            this.axesAndShoesPicbox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.axesAndShoesPicbox.TabIndex = 8;
+            this.axesAndShoesPicbox.TabStop = false;
             // 
-            // button1
+            // removeSave
             // 
-            this.button1.Location = new System.Drawing.Point(368, 76);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(179, 48);
-            this.button1.TabIndex = 9;
-            this.button1.Text = "Remove Last Game Save";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click_2);
+            this.removeSave.Location = new System.Drawing.Point(368, 76);
+            this.removeSave.Name = "removeSave";
+            this.removeSave.Size = new System.Drawing.Size(179, 48);
+            this.removeSave.TabIndex = 9;
+            this.removeSave.Text = "Remove Last Game Save";
+            this.removeSave.UseVisualStyleBackColor = true;
+            this.removeSave.Click += new System.EventHandler(this.removeSave_Click);
             // 
             // Form1
             // 
@@ -296,7 +296,7 @@ namespace gameSelvabex
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.DimGray;
             this.ClientSize = new System.Drawing.Size(1312, 567);
-            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.axesAndShoesPicbox);
             this.Controls.Add(this.optionsPanel);
             this.Controls.Add(this.mainMenuControls);
             this.Controls.Add(this.calroVioEntpicbox);
@@ -315,7 +315,7 @@ namespace gameSelvabex
             ((System.ComponentModel.ISupportInitialize)(this.calroVioEntpicbox)).EndInit();
             this.optionsPanel.ResumeLayout(false);
             this.optionsPanel.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.axesAndShoesPicbox)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -340,7 +340,7 @@ namespace gameSelvabex
         private System.Windows.Forms.Button autoRes;
         private System.Windows.Forms.CheckBox developerMode;
         private System.Windows.Forms.Button loadGame;
-        private System.Windows.Forms.PictureBox pictureBox1;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.PictureBox axesAndShoesPicbox;
+        private System.Windows.Forms.Button removeSave;
     }
 }

@@ -223,7 +223,7 @@ namespace gameSelvabex
             }
         }
 
-        private void button1_Click_2(object sender, EventArgs e)
+        private void removeSave_Click(object sender, EventArgs e)
         {
             if (File.Exists("save.txt"))
             {

@@ -63,7 +63,7 @@ namespace gameSelvabex.Tests
             Form1 launcher = Launcher();
             File.WriteAllText("save.txt", "cerny|5|4|60|15|700|360|300|300");
             Answer(() => Raise(launcher, "loadGame"));
-            Raise(launcher, "button1");
+            Raise(launcher, "removeSave");
             Assert.False(File.Exists("save.txt"));
             Raise(launcher, "playButton");
             Form2 game = Application.OpenForms.OfType<Form2>().Single();
